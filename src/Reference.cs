@@ -9,6 +9,24 @@ namespace WebServiceTestClient.hellobqsproxy {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SoapFault", WrapperNamespace="urn:hellobqs", IsWrapped=true)]
+    public class SoapFaultRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:hellobqs", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string errormsg;
+        
+        public SoapFaultRequest() {
+        }
+        
+        public SoapFaultRequest(string errormsg) {
+            this.errormsg = errormsg;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(WrapperName="SoapFaultResponse", WrapperNamespace="urn:hellobqs", IsWrapped=true)]
     public class SoapFaultResponse {
         
